@@ -1,0 +1,4 @@
+public abstract class AAI {
+    public abstract void Init();
+    public abstract void Update();
+}

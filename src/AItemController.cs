@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public abstract class AItemController : MonoBehaviour {
+    public abstract void Action(AFighterController fighter);
+    public abstract bool IsWearable();
+}

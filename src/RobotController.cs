@@ -1,0 +1,6 @@
+public class RobotController : AFighterController {
+    void Start() {
+        ai = new JumpyAI(this);
+        ai.Init();
+    }
+}
