@@ -10,9 +10,9 @@ public class BulletController : MonoBehaviour {
         transform.position += new Vector3(xSpeed * Time.deltaTime * direction, 0, 0);
     }
     public void OnCollisionEnter2D(Collision2D collision) {
-        AFighterController c = collision.gameObject.GetComponent<AFighterController>();
-        if(c != null) {
-            c.Hit(damage);
+        AFighterController fighter = collision.gameObject.GetComponent<AFighterController>();
+        if(fighter != null) {
+            fighter.Hit(damage);
         }
         Destroy(gameObject);
     }
