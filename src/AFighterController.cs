@@ -10,8 +10,8 @@ public abstract class AFighterController : MonoBehaviour {
 
     protected void Update() {
         ai.Update();
-        Rigidbody2D r = GetComponent<Rigidbody2D>();
-        r.velocity = new Vector2(5 * direction, jump && canJump ? 10 : r.velocity.y);
+        Rigidbody2D body = GetComponent<Rigidbody2D>();
+        body.velocity = new Vector2(5 * direction, jump && canJump ? 10 : body.velocity.y);
         canJump &= !jump;
         wasJumpingThePreviousFrame = jump;
         jump = false;

@@ -6,11 +6,11 @@ public class JumpyAI : AAI {
     float nextDecision;
 
     AFighterController robot;
-    Rigidbody2D r;
+    Rigidbody2D body;
 
     public JumpyAI(AFighterController robot) {
         this.robot = robot;
-        r = robot.GetComponent<Rigidbody2D>();
+        body = robot.GetComponent<Rigidbody2D>();
     }
 
     public override void Init() {
@@ -23,7 +23,7 @@ public class JumpyAI : AAI {
         else
             robot.GoRight();
         if ((robot.canJump && !robot.wasJumpingThePreviousFrame) ||
-            (!robot.canJump && robot.wasJumpingThePreviousFrame && r.velocity.y > -5)) {
+            (!robot.canJump && robot.wasJumpingThePreviousFrame && body.velocity.y > -5)) {
             robot.Jump();
         }
         robot.Fire();
